@@ -138,6 +138,7 @@ namespace Common {
 			request.TagType = "HeroLevelUp";
 			request.PlayerId = "1001";
 			request.HeroId = "7";
+			Assert.Equal(new[] { "HeroLevelUp", "1001", "7" }, new[] { request.TagType, request.PlayerId, request.HeroId });
 
 			HeroLevelUpResponse response = new HeroLevelUpResponse();
 			Assert.All(new[] { response.TagType, response.ResponseCode, response.LevelUpHero.HeroId }, v => Assert.Equal("-1", v));
@@ -160,6 +161,7 @@ namespace Common {
 			request.TagType = "HeroStarUp";
 			request.PlayerId = "1001";
 			request.HeroId = "7";
+			Assert.Equal(new[] { "HeroStarUp", "1001", "7" }, new[] { request.TagType, request.PlayerId, request.HeroId });
 
 			HeroStarUpResponse response = new HeroStarUpResponse();
 			Assert.All(new[] { response.TagType, response.ResponseCode, response.StarUpHero.HeroId }, v => Assert.Equal("-1", v));
@@ -182,6 +184,7 @@ namespace Common {
 			request.TagType = "ItemLevelUp";
 			request.PlayerId = "1001";
 			request.LevelUpItemId = "5";
+			Assert.Equal(new[] { "ItemLevelUp", "1001", "5" }, new[] { request.TagType, request.PlayerId, request.LevelUpItemId });
 
 			ItemLevelUpResponse response = new ItemLevelUpResponse();
 			Assert.All(new[] { response.TagType, response.ResponseCode }, v => Assert.Equal("-1", v));
@@ -204,6 +207,7 @@ namespace Common {
 			request.TagType = "MaxMapLevel";
 			request.PlayerId = "1001";
 			request.MaxMapLevel = "9";
+			Assert.Equal(new[] { "MaxMapLevel", "1001", "9" }, new[] { request.TagType, request.PlayerId, request.MaxMapLevel });
 
 			MaxMapLevelResponse response = new MaxMapLevelResponse();
 			Assert.All(new[] { response.TagType, response.ResponseCode, response.MaxMapLevel }, v => Assert.Equal("-1", v));
