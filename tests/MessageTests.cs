@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 
 namespace Common {
-	// 每个任务一次请求与结果的往返
+	// 每种通讯一次请求与结果的往返
 	public class MessageTests {
 
 		[Fact]
